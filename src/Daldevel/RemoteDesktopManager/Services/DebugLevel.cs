@@ -1,0 +1,10 @@
+namespace Daldevel.RemoteDesktopManager.Services
+{
+    /// <summary>
+    /// Severity of a logged message.
+    /// </summary>
+    public enum DebugLevel
+    {
+        Error
+    }
+}

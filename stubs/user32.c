@@ -1,0 +1,23 @@
+/* Stand-in for Windows' user32.dll keyboard input, for machines that lack it.
+   keybd_event prints each event instead of pressing a key; LastKey is for the tests. */
+#include <stdint.h>
+#include <stdio.h>
+
+#define KEYEVENTF_KEYUP 2
+
+static int last_key = -1;
+
+void keybd_event(unsigned char vk, unsigned char scan, unsigned int flags, uintptr_t extra)
+{
+    printf("key %s 0x%02X\n", (flags & KEYEVENTF_KEYUP) ? "up" : "down", vk);
+    fflush(stdout);
+    last_key = vk;
+}
+
+/* Returns the last virtual key and forgets it; -1 when there is none. */
+int LastKey(void)
+{
+    int key = last_key;
+    last_key = -1;
+    return key;
+}
