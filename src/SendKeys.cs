@@ -142,11 +142,12 @@ namespace System.Windows.Forms
                     key = VirtualKeyCode.DIVIDE;
                     break;
             }
-            // Only a key-down is issued here, and only for a recognised name.
+            // The key is pressed and released, and only for a recognised name.
             if (key != VirtualKeyCode.NOOP)
             {
                 var keyboardSimulator = Managers.SendKeyManager.KeyboardSimulator;
                 keyboardSimulator.KeyDown(key);
+                keyboardSimulator.KeyUp(key);
             }
             else
             {

@@ -14,16 +14,21 @@ namespace Tests
         [DllImport("user32.dll")]
         private static extern int LastKey();
 
+        [DllImport("user32.dll")]
+        private static extern int LastKeyUp();
+
         [Theory]
         [InlineData("{ENTER}", 0x0D)]
         [InlineData("en{ter}", 0x0D)]
         [InlineData("{Plus}", 0x6B)]
         [InlineData("{F16}", 0x7F)]
-        public void SendPressesTheNamedKeyDown(string keys, int virtualKey)
+        public void SendPressesAndReleasesTheNamedKey(string keys, int virtualKey)
         {
             LastKey();
+            LastKeyUp();
             SendKeys.Send(keys);
             Assert.Equal(virtualKey, LastKey());
+            Assert.Equal(virtualKey, LastKeyUp());
         }
 
         [Fact]
